@@ -1,0 +1,27 @@
+using UnityEngine;
+
+public class ItemMove : MonoBehaviour {
+	
+	public static ItemMove instance = null;
+	
+	public float moveSpeed = 4.0f;	//Speed of the Scene
+	
+	void Awake(){
+		if (instance == null) {
+			instance = this;
+		}
+	}
+
+	void Start () {
+
+	}
+	
+	private void MoveControl() {
+		float moveTime = moveSpeed * Time.deltaTime;
+		transform.Translate(0, -moveTime, 0);
+	}
+
+	void Update () {
+		MoveControl();
+	}
+}
