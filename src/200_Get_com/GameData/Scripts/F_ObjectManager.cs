@@ -1,8 +1,5 @@
 using System.Collections.Generic;
-using BayatGames.SaveGameFree;
-using BayatGames.SaveGameFree.Examples;
 using UnityEngine;
-using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 
 public class F_ObjectManager : MonoBehaviour {

@@ -1,4 +1,3 @@
-using Stores.Sample;
 using UnityEngine;
 using UnityEngine.UI;
 
