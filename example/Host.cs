@@ -111,6 +111,7 @@ public static class Host
             case UISprite sprite: return Format(sprite.fillAmount);
             case GameObject go: return go.activeSelf ? "active" : "inactive";
             case Transform t: return t.position.ToString();
+            case AudioSource source: return source.mute ? "muted" : "unmuted";
             case Component c: return c.gameObject.name;
             case IFormattable number: return number.ToString(null, CultureInfo.InvariantCulture);
             case string text: return text;

@@ -21,6 +21,7 @@ namespace UnityEngine
 
         public static string Scene { get; private set; }
         public static float Now { get; private set; }
+        public static int Frame { get; private set; }
         public static bool QuitRequested { get; private set; }
 
         static readonly List<GameObject> objects = new List<GameObject>();
@@ -44,6 +45,7 @@ namespace UnityEngine
             Unload();
             Scene = pendingScene = null;
             Now = 0;
+            Frame = 0;
             Time.timeScale = 1;
             QuitRequested = false;
             down.Clear();
@@ -79,6 +81,7 @@ namespace UnityEngine
             }
             Send("Update");
             Now += Time.deltaTime;
+            Frame++;
             foreach (var call in invokes.ToArray())
             {
                 if (call.due > Now || !invokes.Remove(call)) continue;
@@ -133,6 +136,7 @@ namespace UnityEngine
             if (info == null) return false;
             try
             {
+                args = args.ToArray();
                 var parameters = info.GetParameters();
                 for (int i = 0; i < args.Length; i++)
                     if (args[i] is string text && parameters[i].ParameterType != typeof(string))

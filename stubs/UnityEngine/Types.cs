@@ -168,9 +168,17 @@ namespace UnityEngine
         }
     }
 
+    // A trigger set again on the next frame is still the same trigger: it is written once.
     public class Animator : Component
     {
-        public void SetTrigger(string name) => Engine.Log("trigger " + gameObject.name + " " + name);
+        readonly Dictionary<string, int> setOnFrame = new Dictionary<string, int>();
+
+        public void SetTrigger(string name)
+        {
+            if (!setOnFrame.TryGetValue(name, out int frame) || frame < Engine.Frame - 1)
+                Engine.Log("trigger " + gameObject.name + " " + name);
+            setOnFrame[name] = Engine.Frame;
+        }
     }
 
     public class Collider2D : Component

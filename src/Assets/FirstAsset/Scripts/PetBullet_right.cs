@@ -19,7 +19,7 @@ public class PetBullet_right : MonoBehaviour
             if (MenuChange.instance.petChoice == 1)
             {
 
-                ObjectManager.instance.GetPetBullet2_left(transform.position);
+                ObjectManager.instance.GetPetBullet2_right(transform.position);
 
             }
 

@@ -455,7 +455,7 @@ public class ItemEq : MonoBehaviour {
 	public void MoneySetint(){
 		MenuChange.instance.moneyShow -= 1500;
 		MenuChange.instance.moneylabel1.text = "" + MenuChange.instance.moneyShow;
-		PlayerPrefsElite.SetInt("moneyShow", MenuChange.instance.moneyShow);
+		PlayerPrefsElite.SetInt("money", MenuChange.instance.moneyShow);
 	}
 
 	//장착된 업그레이드아이템 
