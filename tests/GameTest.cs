@@ -25,6 +25,27 @@ public abstract class GameTest : IDisposable
     // A saved profile: "key int 5" or "key float 1.5" lines.
     protected void Profile(params string[] lines) => File.WriteAllLines(prefs, lines);
 
+    // A profile that a first run of the Menu saved, then changed: "key int 5" or "key float 1.5".
+    protected void SavedProfile(params string[] changes)
+    {
+        Engine.Load("Menu");
+        foreach (string change in changes)
+        {
+            string[] part = change.Split(' ');
+            if (part[1] == "int") PlayerPrefs.SetInt(part[0], int.Parse(part[2]));
+            else PlayerPrefs.SetFloat(part[0], float.Parse(part[2], System.Globalization.CultureInfo.InvariantCulture));
+        }
+        Restart();
+        Log.Clear();
+    }
+
+    // Ends the game, as the player closing it, and starts the engine again on the same profile.
+    protected void Restart()
+    {
+        Engine.End();
+        Engine.Reset();
+    }
+
     protected void Play(string scene, params string[] commands)
     {
         Engine.Load(scene);
