@@ -181,7 +181,8 @@ public static class Scenes
     static GameObject Prefab<T>(string name, string tag, Action<T> set = null) where T : Component, new()
     {
         var go = new GameObject(name) { tag = tag };
-        set?.Invoke(go.AddComponent<T>());
+        T component = go.AddComponent<T>();
+        set?.Invoke(component);
         return Engine.MakePrefab(go);
     }
 
