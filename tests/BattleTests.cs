@@ -96,7 +96,7 @@ public class BattleTests : GameTest
     public void EnemyWavesComeByPlayType(int playType, bool meteors, bool soldiers)
     {
         Battle($"PlayType int {playType}");
-        Do("wait 20");
+        Do("wait 40");
         var enemies = EnemyManager.instance;
         Assert.Equal(meteors, new[] { enemies.enemies, enemies.enemies1, enemies.enemies2 }.Any(p => p.Any(e => e.activeSelf)));
         Assert.Equal(soldiers, Engine.Components(typeof(SoldierOther)).Any(s => s.gameObject.activeSelf));

@@ -212,6 +212,7 @@ namespace UnityEngine
             var go = (GameObject)obj;
             foreach (var comp in go.components) comp.destroyed = true;
             foreach (Transform child in go.transform) Destroy(child.gameObject);
+            go.transform.parent?.children.Remove(go.transform);
             objects.Remove(go);
         }
 
