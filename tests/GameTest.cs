@@ -63,8 +63,6 @@ public abstract class GameTest : IDisposable
         return Log.Last().Substring(target.Length + 3);
     }
 
-    protected bool Logged(string line) => Log.Contains(line);
-
     protected void NoErrors() => Assert.DoesNotContain(Log, l => l.StartsWith("error") || l.StartsWith("cannot"));
 
     public void Dispose()

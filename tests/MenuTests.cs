@@ -249,7 +249,7 @@ public class MenuTests : GameTest
         Assert.True(rewards.rewardBtn[4].activeSelf);
         Assert.Equal("[infinite] Kill enemies 200/0", Menu.rewordLb[4].text);
 
-        Profile("killMon int 5");
+        PlayerPrefs.SetInt("killMon", 5);
         Do("call MenuChange.Testman", "call MenuChange.TutoFalse");
         Assert.Equal(0, PlayerPrefs.GetInt("killMon"));
         Assert.False(Menu.tuto2.activeSelf);

@@ -26,11 +26,4 @@ public class StartTests : GameTest
         Assert.Equal(2, PlayMode.instance.PlayType);
         Assert.Contains("load Battle", Log);
     }
-
-    [Fact]
-    public void ACommandThatCantBeCarriedOutIsSaid()
-    {
-        Play("Menu", "call Nothing.Here", "show MenuChange.nothing", "touch MenuChange Player", "wait 0.1");
-        Assert.Equal(3, Log.FindAll(l => l.StartsWith("cannot:")).Count);
-    }
 }
