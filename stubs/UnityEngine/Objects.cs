@@ -25,8 +25,6 @@ namespace UnityEngine
 
         public override int GetHashCode() => base.GetHashCode();
 
-        public override string ToString() => name;
-
         internal Object ShallowCopy() => (Object)MemberwiseClone();
 
         public static GameObject Instantiate(GameObject original) => Engine.Clone(original, null);
