@@ -201,19 +201,10 @@ namespace UnityEngine
             return copy;
         }
 
-        internal static void Destroy(Object obj)
+        internal static void Destroy(Component c)
         {
-            obj.destroyed = true;
-            if (obj is Component c)
-            {
-                c.gameObject.components.Remove(c);
-                return;
-            }
-            var go = (GameObject)obj;
-            foreach (var comp in go.components) comp.destroyed = true;
-            foreach (Transform child in go.transform) Destroy(child.gameObject);
-            go.transform.parent?.children.Remove(go.transform);
-            objects.Remove(go);
+            c.destroyed = true;
+            c.gameObject.components.Remove(c);
         }
 
         static void Unload()

@@ -29,7 +29,8 @@ namespace UnityEngine
 
         public static GameObject Instantiate(GameObject original) => Engine.Clone(original, null);
 
-        public static void Destroy(Object obj) => Engine.Destroy(obj);
+        // Removes a component (the only kind the scripts and plugins destroy).
+        public static void Destroy(Component component) => Engine.Destroy(component);
     }
 
     public class GameObject : Object
