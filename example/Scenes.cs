@@ -49,6 +49,11 @@ public static class Scenes
         Add<SceneManager2>().sceneName = "Battle";
         Add<ExitVER>();
         Fill();
+
+        // The left arrow switches the same hero panel as the right one.
+        var right = (CharactorChange)Engine.Components(typeof(CharactorChange))[0];
+        var left = (CharactorChange1)Engine.Components(typeof(CharactorChange1))[0];
+        (left.actors, left.arrows, left.actorInfo, left.actorIcon) = (right.actors, right.arrows, right.actorInfo, right.actorIcon);
     }
 
     static void Battle()

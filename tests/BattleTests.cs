@@ -130,7 +130,7 @@ public class BattleTests : GameTest
     [Fact]
     public void SoldiersTakeHitsExplodeAndDropTheirCoinOrItem()
     {
-        Battle("PlayType int 1");
+        Battle("PlayType int 1", "petChoice int 2", "warFrameUp_3 float 2.5");
         var soldier = Soldier(1);
         Do("wait 0.1", "touch SoldierOther Bullet");
         var other = soldier.GetComponent<SoldierOther>();
@@ -147,11 +147,15 @@ public class BattleTests : GameTest
         Assert.Equal(0, Active("ExplosionManager.explosions"));
 
         var shieldSoldier = Soldier(2);
+        Do("wait 0.1", "touch SoldierOther PetLaser");  // a pet's laser takes the pet's power, on soldiers 2 and 3 too
+        Assert.Equal(10 - 2.5f, shieldSoldier.GetComponent<SoldierOther>().health);
         Do("touch SoldierOther Laser");
         Assert.False(shieldSoldier.activeSelf);
         Assert.Equal(1, Active("ObjectManager.Item_Sd"));
-        Soldier(3);
-        Do("touch SoldierOther PlayerLaser", "touch SoldierOther PlayerLaser", "touch SoldierOther PlayerLaser", "touch SoldierOther PlayerLaser");
+        var hpSoldier = Soldier(3).GetComponent<SoldierOther>();
+        Do("wait 0.1", "touch SoldierOther PetLaser");
+        Assert.Equal(10 - 2.5f, hpSoldier.health);
+        Do("touch SoldierOther PlayerLaser", "touch SoldierOther PlayerLaser", "touch SoldierOther PlayerLaser");
         Assert.Equal(1, Active("ObjectManager.Item_Sd2"));
 
         Do("touch Delete PetLaser");

@@ -83,7 +83,9 @@ public class MenuTests : GameTest
         Assert.Equal(("1", "S D A", "100"), (choice.HeroLV.text, string.Join(" ", choice.HeroRank.Select(r => r.text)), choice.HeroLVMoney.text));
         Assert.True(choice.actorNotice[0].activeSelf); // Trion is not hired
 
-        Do("call CharactorChange1.OnMouseclick", "call CharactorChange.CharacterBtn");
+        Do("call CharactorChange1.OnMouseclick");  // the left arrow switches the same hero panel
+        Assert.Equal(new[] { false, true, false, false, false }, CharactorChange.instance.actors.Select(a => a.activeSelf));
+        Do("call CharactorChange.CharacterBtn");
         Assert.Equal(("3", "C+ S C"), (choice.HeroLV.text, string.Join(" ", choice.HeroRank.Select(r => r.text))));
         Assert.False(choice.actorNotice[1].activeSelf); // Kana is
 
@@ -236,9 +238,10 @@ public class MenuTests : GameTest
     [Fact]
     public void RewardsShowTheirStateAndGiveDiamonds()
     {
-        PlaySaved();
+        PlaySaved("reachStage int 29");
         var rewards = RewordScript.instance;
         Assert.True(rewards.rewardGet[6].activeSelf && rewards.rewardGet[4].activeSelf);  // stage 10, 250 kills
+        Assert.False(rewards.rewardGet[7].activeSelf);  // stage 30 is not reached
         Do("call RewordScript.RewardLine1", "call RewordScript.RewardLine6");
         Assert.Equal((304, 2, 2), (PlayerPrefs.GetInt("Diamond"), PlayerPrefs.GetInt("rewardNum1"), PlayerPrefs.GetInt("rewardNum6")));
         Assert.True(rewards.rewardFin[1].activeSelf);

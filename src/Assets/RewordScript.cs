@@ -151,7 +151,7 @@ public class RewordScript : MonoBehaviour
         if (rewardNum6 < 2 && MenuChange.instance.reachStage >= 10)
         { rewardNum6 = 1; }
 
-        if (rewardNum7 < 2 && MenuChange.instance.reachStage >= 20)
+        if (rewardNum7 < 2 && MenuChange.instance.reachStage >= 30)
         { rewardNum7 = 1; }
 
         if (rewardNum8 < 2 && MenuChange.instance.reachStage >= 50)

@@ -366,7 +366,7 @@ public class SoldierOther : MonoBehaviour {
                     else
                     {
                         ExplosionManager.instance.GetHit(transform.position);
-                        health -= Player.instance.player_Atk;
+                        health -= Pet.instance.petPower;
                     }
                 }
             }
@@ -395,7 +395,7 @@ public class SoldierOther : MonoBehaviour {
                     else
                     {
                         ExplosionManager.instance.GetHit(transform.position);
-                        health -= Player.instance.player_Atk;
+                        health -= Pet.instance.petPower;
                     }
                 }
             }
