@@ -24,7 +24,7 @@ public class BattleTests : GameTest
     public void TheBattleStartsWithTheSavedHeroAndPet_ShootingAndEnemiesComeThreeSecondsIn()
     {
         Battle("actorChoice int 3", "charactors int 3", "ctuanLv int 3", "petChoice int 2", "warFrameUp_3 float 2.5", "PlayType int 0");
-        Assert.Equal((4f, 2.5f), (Hero.player_Atk, Pet.instance.petPower));  // Ctuan at level 3: 2 x 2
+        Assert.Equal((6f, 2.5f), (Hero.player_Atk, Pet.instance.petPower));  // Ctuan at level 3: 2 x 3
         Assert.True(Game.petList[2].activeSelf && Game.Tutorial2.activeSelf);
         Assert.Equal(1, Game.petList.Count(p => p.activeSelf));
         Assert.Contains("sound ctuanStart", Log);
@@ -157,6 +157,16 @@ public class BattleTests : GameTest
         Assert.Equal(10 - 2.5f, hpSoldier.health);
         Do("touch SoldierOther PlayerLaser", "touch SoldierOther PlayerLaser", "touch SoldierOther PlayerLaser");
         Assert.Equal(1, Active("ObjectManager.Item_Sd2"));
+
+        foreach (int kind in new[] { 1, 2, 3 })  // the pet's power, not the hero's attack, decides the kill
+        {
+            var soldierHit = Soldier(kind).GetComponent<SoldierOther>();
+            Do("wait 0.1");
+            soldierHit.health = 2.8f;
+            Do("touch SoldierOther PetLaser");
+            Assert.Equal((0.3f, true), ((float)System.Math.Round(soldierHit.health, 3), soldierHit.gameObject.activeSelf));
+            soldierHit.gameObject.SetActive(false);
+        }
 
         Do("touch Delete PetLaser");
         Assert.Equal(2, Active("ObjectManager.moneys"));
@@ -313,6 +323,14 @@ public class BattleTests : GameTest
         Battle("money int 1000", "PlayType int 1");
         Do("call ObjectManager.UpgradeHero");
         Assert.Equal((900, "LV 2", 6f), (PlayerPrefs.GetInt("money"), ObjectManager.instance.heroLevelUplabel.text, Hero.player_Atk));
+        CharactorChange.instance.actorChoice = 3;
+        Do("call ObjectManager.UpgradeHero");
+        float ctuan = Hero.player_Atk;
+        CharactorChange.instance.actorChoice = 4;
+        Do("call ObjectManager.UpgradeHero");
+        Assert.Equal((4f, 3f), (ctuan, Hero.player_Atk));  // Ctuan and Jin at level 2: 2 x 2, 1.5 x 2
+        Play("Battle");  // what was bought stays
+        Assert.Equal((6f, 4f, 3f), (Hero.player_Atk, CharacterChoice.instance.ctuanPower, CharacterChoice.instance.jinPower));
 
         Do("call Soundattach.Linalaser", "call Soundattach.BossSnd", "call SoundEp.BttonPowerSnd", "call Pet.LaserBeam",
            "call Base.DemageSnd", "call Player.BulletSound", "call Move.MoveSound");

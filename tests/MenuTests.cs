@@ -26,6 +26,8 @@ public class MenuTests : GameTest
         Assert.Equal(new[] { 1, 1, 1, 1, 1 }, new[] { "blackLV", "kanaLv", "trionLv", "ctuanLv", "jinLv" }.Select(PlayerPrefs.GetInt));
         Assert.Equal(new[] { 3, 2, 4, 2, 1.5f }, new[] { "black", "kana", "trion", "ctuan", "jin" }.Select(h => PlayerPrefs.GetFloat(h + "Power")));
         Assert.Equal(new[] { 100, 100, 100, 100, 100 }, new[] { "black", "kana", "trion", "ctuan", "jin" }.Select(h => PlayerPrefs.GetInt(h + "LVMoney")));
+        var choice = CharacterChoice.instance;
+        Assert.Equal(new[] { 3, 2, 4, 2, 1.5f }, new[] { choice.blackPower, choice.kanaPower, choice.trionPower, choice.ctuanPower, choice.jinPower });
         Assert.Equal(("0", "100"), (Menu.moneylabel1.text, Menu.diamondlabel.text));
         Assert.True(Menu.tuto2.activeSelf);
         Assert.Equal(10, PlayerPrefs.GetInt("petChoice"));
@@ -140,9 +142,8 @@ public class MenuTests : GameTest
     {
         PlaySaved();
         var choice = CharacterChoice.instance;
-        float power = choice.blackPower;
         Do("call CharactorChange.CharacterBtn", "call CharacterChoice.UpgradeHero");
-        Assert.Equal((6, "6", choice.blackPower), (PlayerPrefs.GetInt("blackLV"), choice.HeroLV.text, power + 3));
+        Assert.Equal((6, "6", 18f), (PlayerPrefs.GetInt("blackLV"), choice.HeroLV.text, PlayerPrefs.GetFloat("blackPower")));  // 3 a level
         Assert.Equal(30000 - 900, PlayerPrefs.GetInt("money"));
         Assert.Equal(1100, PlayerPrefs.GetInt("blackLVMoney"));
 

@@ -230,27 +230,27 @@ public class ObjectManager : MonoBehaviour {
         TestLaserPower = ItemEq.instance.laserBeamPower;
 
 		for (int i = 1; i < MenuChange.instance.blackLV; i++) {
-			CharacterChoice.instance.blackPower = 3 * i;
+			CharacterChoice.instance.blackPower = 3 * (i + 1);
 			CharacterChoice.instance.blackLVMoney = 100 + 200 * i;
 		}
 
 		for (int i = 1; i < MenuChange.instance.kanaLv; i++) {
-			CharacterChoice.instance.kanaPower = 2 * i;
+			CharacterChoice.instance.kanaPower = 2 * (i + 1);
 			CharacterChoice.instance.kanaLVMoney = 100 + 200 * i;
 		}
 
 		for (int i = 1; i < MenuChange.instance.trionLv; i++) {
-			CharacterChoice.instance.trionPower = 4 * i;
+			CharacterChoice.instance.trionPower = 4 * (i + 1);
 			CharacterChoice.instance.trionLVMoney = 100 + 200 * i;
 		}
 
 		for (int i = 1; i < MenuChange.instance.ctuanLv; i++) {
-			CharacterChoice.instance.ctuanPower = 2 * i;
+			CharacterChoice.instance.ctuanPower = 2 * (i + 1);
 			CharacterChoice.instance.ctuanLVMoney = 100 + 200 * i;
 		}
 
 		for (int i = 1; i < MenuChange.instance.jinLv; i++) {
-			CharacterChoice.instance.jinPower = 1.5f * i;
+			CharacterChoice.instance.jinPower = 1.5f * (i + 1);
 			CharacterChoice.instance.jinLVMoney = 100 + 200 * i;
 
 
@@ -1821,7 +1821,7 @@ public class ObjectManager : MonoBehaviour {
             else
             {
                 GameManager.instance.money -= CharacterChoice.instance.ctuanLVMoney;
-                CharacterChoice.instance.ctuanPower += 4;
+                CharacterChoice.instance.ctuanPower += 2;
                 CharacterChoice.instance.ctuanLVMoney += 200;
                 MenuChange.instance.ctuanLv += 1;
                 GameManager.instance.moneylabel.text = "" + GameManager.instance.money;
@@ -1853,7 +1853,7 @@ public class ObjectManager : MonoBehaviour {
             else
             {
                 GameManager.instance.money -= CharacterChoice.instance.jinLVMoney;
-                CharacterChoice.instance.jinPower += 4;
+                CharacterChoice.instance.jinPower += 1.5f;
                 CharacterChoice.instance.jinLVMoney += 200;
                 MenuChange.instance.jinLv += 1;
                 GameManager.instance.moneylabel.text = "" + GameManager.instance.money;

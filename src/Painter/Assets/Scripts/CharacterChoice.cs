@@ -91,19 +91,19 @@ public class CharacterChoice : MonoBehaviour
         ctuanNum = PlayerPrefs.GetInt("ctuanNum");
         jinNum = PlayerPrefs.GetInt("jinNum");
 
-        blackPower = PlayerPrefs.GetInt("blackPower");
+        blackPower = PlayerPrefs.GetFloat("blackPower");
         blackLVMoney = PlayerPrefs.GetInt("blackLVMoney");
 
-        kanaPower = PlayerPrefs.GetInt("kanaPower");
+        kanaPower = PlayerPrefs.GetFloat("kanaPower");
         kanaLVMoney = PlayerPrefs.GetInt("kanaLVMoney");
 
-        trionPower = PlayerPrefs.GetInt("trionPower");
+        trionPower = PlayerPrefs.GetFloat("trionPower");
         trionLVMoney = PlayerPrefs.GetInt("trionLVMoney");
 
-        ctuanPower = PlayerPrefs.GetInt("ctuanPower");
+        ctuanPower = PlayerPrefs.GetFloat("ctuanPower");
         ctuanLVMoney = PlayerPrefs.GetInt("ctuanLVMoney");
 
-        jinPower = PlayerPrefs.GetInt("jinPower");
+        jinPower = PlayerPrefs.GetFloat("jinPower");
         jinLVMoney = PlayerPrefs.GetInt("jinLVMoney");
 
 
@@ -144,31 +144,31 @@ public class CharacterChoice : MonoBehaviour
 
         for (int i = 1; i < MenuChange.instance.blackLV; i++)
         {
-            blackPower = 3 * i;
+            blackPower = 3 * (i + 1);
 
             blackLVMoney = 100 + 200 * i;
         }
 
         for (int i = 1; i < MenuChange.instance.kanaLv; i++)
         {
-            kanaPower = 2 * i;
+            kanaPower = 2 * (i + 1);
 
             kanaLVMoney = 100 + 200 * i;
         }
         for (int i = 1; i < MenuChange.instance.trionLv; i++)
         {
-            trionPower = 4 * i;
+            trionPower = 4 * (i + 1);
 
             trionLVMoney = 100 + 200 * i;
         }
         for (int i = 1; i < MenuChange.instance.ctuanLv; i++)
         {
-            ctuanPower = 2 * i;
+            ctuanPower = 2 * (i + 1);
             ctuanLVMoney = 100 + 200 * i;
         }
         for (int i = 1; i < MenuChange.instance.jinLv; i++)
         {
-            jinPower = 1.5f * i;
+            jinPower = 1.5f * (i + 1);
 
             jinLVMoney = 100 + 200 * i;
         }

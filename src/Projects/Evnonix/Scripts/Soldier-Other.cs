@@ -326,7 +326,7 @@ public class SoldierOther : MonoBehaviour {
 
                 else if (health >= 1)
                 {
-                    if (health <= Player.instance.player_Atk)
+                    if (health <= Pet.instance.petPower)
                     {
                         ExplosionManager.instance.GetExplosion(transform.position);
                         SoundManager.instance.PlaySound();
@@ -355,7 +355,7 @@ public class SoldierOther : MonoBehaviour {
 
                 else if (health >= 1)
                 {
-                    if (health <= Player.instance.player_Atk)
+                    if (health <= Pet.instance.petPower)
                     {
                         ExplosionManager.instance.GetExplosion(transform.position);
                         SoundManager.instance.PlaySound();
@@ -384,7 +384,7 @@ public class SoldierOther : MonoBehaviour {
 
                 else if (health >= 1)
                 {
-                    if (health <= Player.instance.player_Atk)
+                    if (health <= Pet.instance.petPower)
                     {
                         ExplosionManager.instance.GetExplosion(transform.position);
                         SoundManager.instance.PlaySound();
