@@ -164,7 +164,8 @@ public class BattleTests : GameTest
             Do("wait 0.1");
             soldierHit.health = 2.8f;
             Do("touch SoldierOther PetLaser");
-            Assert.Equal((0.3f, true), ((float)System.Math.Round(soldierHit.health, 3), soldierHit.gameObject.activeSelf));
+            Assert.Equal(0.3f, soldierHit.health, 3);
+            Assert.True(soldierHit.gameObject.activeSelf);
             soldierHit.gameObject.SetActive(false);
         }
 
