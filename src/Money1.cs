@@ -27,8 +27,7 @@ public class Money1 : MonoBehaviour
 
             gameObject.SetActive(false);
 
-            int money2 = getMoney2;
-            GameManager.instance.AddMoney(money2);
+            GameManager.instance.AddMoney(getMoney2);
             GameManager.instance.getCoinReal += getMoney2;
         }
 

@@ -90,12 +90,10 @@ public class Boss : MonoBehaviour {
                 randN = Random.Range(0, 29);
             }
 
-            int n = randN;
-
             GameManager.instance.Boss_warning.GetComponentInChildren<Animator>().SetTrigger("Warning");
             SoundManager.instance.myAudio.PlayOneShot(SoundManager.instance.BossWarning);
 
-            Boss.instance.ShowBoss(Boss.instance.myBosses, n);
+            Boss.instance.ShowBoss(Boss.instance.myBosses, randN);
             GameManager.instance.BossBar.gameObject.SetActive(true);
             GameManager.instance.ReMoveAll.SetActive(true);
             GameManager.instance.BossTimer = 0.0f;       
@@ -179,12 +177,10 @@ public class Boss : MonoBehaviour {
                     randN = Random.Range(0, 29);
                 }
 
-                int n = randN;
-
                 GameManager.instance.Boss_warning.GetComponentInChildren<Animator>().SetTrigger("Warning");
                 SoundManager.instance.myAudio.PlayOneShot(SoundManager.instance.BossWarning);
 
-                Boss.instance.ShowBoss(Boss.instance.myBosses, n);
+                Boss.instance.ShowBoss(Boss.instance.myBosses, randN);
                 GameManager.instance.BossBar.gameObject.SetActive(true);
                 GameManager.instance.ReMoveAll.SetActive(true);
                 GameManager.instance.BossTimer = 0.0f;

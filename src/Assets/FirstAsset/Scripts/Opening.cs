@@ -24,7 +24,6 @@ public class Opening : MonoBehaviour
 
     void Start()
     {
-        int currentLanguage = PlayerPrefs.GetInt("languageTest");
         pageNumber = 0;
         myAudio = GetComponent<AudioSource>();
 

@@ -557,8 +557,7 @@ public class GameManager : MonoBehaviour {
 			killMonInBattle = 200;
 		}
 
-		float TimeTime = 600000;
-		TimeTime = Timer.instance.minutes * 1000f + Timer.instance.seconds * 10f; 
+		float TimeTime = Timer.instance.minutes * 1000f + Timer.instance.seconds * 10f; 
 		
 		int IntTotalScore = (int)TimeTime;
 
@@ -587,7 +586,7 @@ public class GameManager : MonoBehaviour {
 	{
 		Move.instance.canMove = false;
 		
-		UnityEngine.Time.timeScale = 1;
+		Time.timeScale = 1;
 		
 		if(killBossInBattle >= 50)
 		{
@@ -601,9 +600,7 @@ public class GameManager : MonoBehaviour {
 		
 		Timer.instance.TimeTime = Timer.instance.minutes * 1000f + Timer.instance.seconds * 10f; 
 		
-		float TimeTime = 600000;
-		
-		TimeTime = Timer.instance.minutes * 1000f + Timer.instance.seconds * 10f; 
+		float TimeTime = Timer.instance.minutes * 1000f + Timer.instance.seconds * 10f; 
 		
 		int IntTotalScore = (int)TimeTime;
 		
@@ -664,14 +661,11 @@ public class GameManager : MonoBehaviour {
 	
 	public void Onclick(){
 
-		bool True = true;
-		bool False = false;
-		
-		if(isSkillActive == False)
+		if(isSkillActive == false)
 		{
 			print("Not yet!");
 		}
-		else if(isSkillActive == True) {
+		else if(isSkillActive == true) {
 			
 			skilledPower.SetActive(true); 
 			
