@@ -401,7 +401,7 @@ public class ObjectManager : MonoBehaviour {
         for (int i = 0; i < bulletCount; i++)
         {
             
-            GameObject bullet = Instantiate(BulletPrefab_Black[0]) as GameObject;
+            GameObject bullet = Instantiate(BulletPrefab_Black[0]);
             bullet.transform.parent = gameObject.transform;
             bullet.SetActive(false);
             bullets.Add(bullet);
@@ -422,7 +422,7 @@ public class ObjectManager : MonoBehaviour {
         }
         if (res == null)
         {
-            GameObject bullet = Instantiate(BulletPrefab_Black[0]) as GameObject;
+            GameObject bullet = Instantiate(BulletPrefab_Black[0]);
             bullet.transform.parent = gameObject.transform;
             bullets.Add(bullet);
             res = bullet;
@@ -439,7 +439,7 @@ public class ObjectManager : MonoBehaviour {
         for (int i = 0; i < bulletCount; i++)
         {
 
-            GameObject bullet_Kana = Instantiate(BulletPrefab_Kana[0]) as GameObject;
+            GameObject bullet_Kana = Instantiate(BulletPrefab_Kana[0]);
             bullet_Kana.transform.parent = gameObject.transform;
             bullet_Kana.SetActive(false);
             bullets_Kana.Add(bullet_Kana);
@@ -460,7 +460,7 @@ public class ObjectManager : MonoBehaviour {
         }
         if (res == null)
         {
-            GameObject bullet_Kana = Instantiate(BulletPrefab_Kana[0]) as GameObject;
+            GameObject bullet_Kana = Instantiate(BulletPrefab_Kana[0]);
             bullet_Kana.transform.parent = gameObject.transform;
             bullets_Kana.Add(bullet_Kana);
             res = bullet_Kana;
@@ -476,7 +476,7 @@ public class ObjectManager : MonoBehaviour {
         for (int i = 0; i < bulletCount; i++)
         {
 
-            GameObject bullet = Instantiate(BulletPrefab_Trion[0]) as GameObject;
+            GameObject bullet = Instantiate(BulletPrefab_Trion[0]);
             bullet.transform.parent = gameObject.transform;
             bullet.SetActive(false);
             bullets_Trion.Add(bullet);
@@ -497,7 +497,7 @@ public class ObjectManager : MonoBehaviour {
         }
         if (res == null)
         {
-            GameObject bullet = Instantiate(BulletPrefab_Trion[0]) as GameObject;
+            GameObject bullet = Instantiate(BulletPrefab_Trion[0]);
             bullet.transform.parent = gameObject.transform;
             bullets_Trion.Add(bullet);
             res = bullet;
@@ -513,7 +513,7 @@ public class ObjectManager : MonoBehaviour {
         for (int i = 0; i < bulletCount; i++)
         {
 
-            GameObject bullet = Instantiate(BulletPrefab_Ctuan[0]) as GameObject;
+            GameObject bullet = Instantiate(BulletPrefab_Ctuan[0]);
             bullet.transform.parent = gameObject.transform;
             bullet.SetActive(false);
             bullets_Ctuan.Add(bullet);
@@ -534,7 +534,7 @@ public class ObjectManager : MonoBehaviour {
         }
         if (res == null)
         {
-            GameObject bullet = Instantiate(BulletPrefab_Ctuan[0]) as GameObject;
+            GameObject bullet = Instantiate(BulletPrefab_Ctuan[0]);
             bullet.transform.parent = gameObject.transform;
             bullets_Ctuan.Add(bullet);
             res = bullet;
@@ -550,7 +550,7 @@ public class ObjectManager : MonoBehaviour {
         for (int i = 0; i < bulletCount; i++)
         {
 
-            GameObject bullet = Instantiate(BulletPrefab_Ctuan_Sub[0]) as GameObject;
+            GameObject bullet = Instantiate(BulletPrefab_Ctuan_Sub[0]);
             bullet.transform.parent = gameObject.transform;
             bullet.SetActive(false);
             bullets_Ctuan_Sub.Add(bullet);
@@ -571,7 +571,7 @@ public class ObjectManager : MonoBehaviour {
         }
         if (res == null)
         {
-            GameObject bullet = Instantiate(BulletPrefab_Ctuan_Sub[0]) as GameObject;
+            GameObject bullet = Instantiate(BulletPrefab_Ctuan_Sub[0]);
             bullet.transform.parent = gameObject.transform;
             bullets_Ctuan_Sub.Add(bullet);
             res = bullet;
@@ -587,7 +587,7 @@ public class ObjectManager : MonoBehaviour {
         for (int i = 0; i < bulletCount; i++)
         {
 
-            GameObject bullet = Instantiate(BulletPrefab_Ctuan_Sub2[0]) as GameObject;
+            GameObject bullet = Instantiate(BulletPrefab_Ctuan_Sub2[0]);
             bullet.transform.parent = gameObject.transform;
             bullet.SetActive(false);
             bullets_Ctuan_Sub2.Add(bullet);
@@ -608,7 +608,7 @@ public class ObjectManager : MonoBehaviour {
         }
         if (res == null)
         {
-            GameObject bullet = Instantiate(BulletPrefab_Ctuan_Sub2[0]) as GameObject;
+            GameObject bullet = Instantiate(BulletPrefab_Ctuan_Sub2[0]);
             bullet.transform.parent = gameObject.transform;
             bullets_Ctuan_Sub2.Add(bullet);
             res = bullet;
@@ -623,7 +623,7 @@ public class ObjectManager : MonoBehaviour {
         for (int i = 0; i < bulletCount; i++)
         {
 
-            GameObject bullet = Instantiate(BulletPrefab_Jin[0]) as GameObject;
+            GameObject bullet = Instantiate(BulletPrefab_Jin[0]);
             bullet.transform.parent = gameObject.transform;
             bullet.SetActive(false);
             bullets_Jin.Add(bullet);
@@ -644,7 +644,7 @@ public class ObjectManager : MonoBehaviour {
         }
         if (res == null)
         {
-            GameObject bullet = Instantiate(BulletPrefab_Jin[0]) as GameObject;
+            GameObject bullet = Instantiate(BulletPrefab_Jin[0]);
             bullet.transform.parent = gameObject.transform;
             bullets_Jin.Add(bullet);
             res = bullet;
@@ -660,7 +660,7 @@ public class ObjectManager : MonoBehaviour {
         for (int i = 0; i < moneyCount; i++)
         {
 
-            GameObject money_bullet = Instantiate(moneyPrefab) as GameObject;
+            GameObject money_bullet = Instantiate(moneyPrefab);
             money_bullet.transform.parent = gameObject.transform;
             money_bullet.SetActive(false);
             moneys.Add(money_bullet);
@@ -681,7 +681,7 @@ public class ObjectManager : MonoBehaviour {
         }
         if (res == null)
         {
-            GameObject money_bullet = Instantiate(moneyPrefab) as GameObject;
+            GameObject money_bullet = Instantiate(moneyPrefab);
             money_bullet.transform.parent = gameObject.transform;
             moneys.Add(money_bullet);
             res = money_bullet;
@@ -697,7 +697,7 @@ public class ObjectManager : MonoBehaviour {
     {
         for (int i = 0; i < ItemCount; i++)
         {
-            GameObject bullet = Instantiate(ItemPrefab[0]) as GameObject;
+            GameObject bullet = Instantiate(ItemPrefab[0]);
             bullet.transform.parent = gameObject.transform;
             bullet.SetActive(false);
             Item_Sd.Add(bullet);
@@ -721,7 +721,7 @@ public class ObjectManager : MonoBehaviour {
         }
         if (res == null)
         {
-            GameObject Item_SdF = Instantiate(ItemPrefab[0]) as GameObject;
+            GameObject Item_SdF = Instantiate(ItemPrefab[0]);
             Item_SdF.transform.parent = gameObject.transform;
             Item_Sd.Add(Item_SdF);
             res = Item_SdF;
@@ -738,7 +738,7 @@ public class ObjectManager : MonoBehaviour {
         {
 
 
-            GameObject Item_Sd2_Num = Instantiate(ItemPrefab[1]) as GameObject;
+            GameObject Item_Sd2_Num = Instantiate(ItemPrefab[1]);
             Item_Sd2_Num.transform.parent = gameObject.transform;
             Item_Sd2_Num.SetActive(false);
             Item_Sd2.Add(Item_Sd2_Num);
@@ -759,7 +759,7 @@ public class ObjectManager : MonoBehaviour {
         }
         if (res == null)
         {
-            GameObject Item_Sd2_Num2 = Instantiate(ItemPrefab[1]) as GameObject;
+            GameObject Item_Sd2_Num2 = Instantiate(ItemPrefab[1]);
             Item_Sd2_Num2.transform.parent = gameObject.transform;
             Item_Sd2.Add(Item_Sd2_Num2);
             res = Item_Sd2_Num2;
@@ -774,7 +774,7 @@ public class ObjectManager : MonoBehaviour {
         for (int i = 0; i < ItemCount; i++)
         {
 
-            GameObject Item_Sd3_Num = Instantiate(ItemPrefab[2]) as GameObject;
+            GameObject Item_Sd3_Num = Instantiate(ItemPrefab[2]);
             Item_Sd3_Num.transform.parent = gameObject.transform;
             Item_Sd3_Num.SetActive(false);
             Item_Sd3.Add(Item_Sd3_Num);
@@ -797,7 +797,7 @@ public class ObjectManager : MonoBehaviour {
         }
         if (res == null)
         {
-            GameObject Item_Sd3_Num2 = Instantiate(ItemPrefab[2]) as GameObject;
+            GameObject Item_Sd3_Num2 = Instantiate(ItemPrefab[2]);
             Item_Sd3_Num2.transform.parent = gameObject.transform;
             Item_Sd3.Add(Item_Sd3_Num2);
             res = Item_Sd3_Num2;
@@ -814,7 +814,7 @@ public class ObjectManager : MonoBehaviour {
         for (int i = 0; i < ItemCount; i++)
         {
 
-            GameObject petBullet = Instantiate(PetBulletPreFab_02[0]) as GameObject;
+            GameObject petBullet = Instantiate(PetBulletPreFab_02[0]);
             petBullet.transform.parent = gameObject.transform;
             petBullet.SetActive(false);
             petBullets_02.Add(petBullet);
@@ -835,7 +835,7 @@ public class ObjectManager : MonoBehaviour {
         }
         if (res == null)
         {
-            GameObject petBullet = Instantiate(PetBulletPreFab_02[0]) as GameObject;
+            GameObject petBullet = Instantiate(PetBulletPreFab_02[0]);
             petBullet.transform.parent = gameObject.transform;
             petBullets_02.Add(petBullet);
             res = petBullet;
@@ -850,7 +850,7 @@ public class ObjectManager : MonoBehaviour {
         for (int i = 0; i < ItemCount; i++)
         {
 
-            GameObject petBullet = Instantiate(PetBulletPreFab_02[1]) as GameObject;
+            GameObject petBullet = Instantiate(PetBulletPreFab_02[1]);
             petBullet.transform.parent = gameObject.transform;
             petBullet.SetActive(false);
             petBullets_02_right.Add(petBullet);
@@ -871,7 +871,7 @@ public class ObjectManager : MonoBehaviour {
         }
         if (res == null)
         {
-            GameObject petBullet = Instantiate(PetBulletPreFab_02[1]) as GameObject;
+            GameObject petBullet = Instantiate(PetBulletPreFab_02[1]);
             petBullet.transform.parent = gameObject.transform;
             petBullets_02_right.Add(petBullet);
             res = petBullet;
@@ -886,7 +886,7 @@ public class ObjectManager : MonoBehaviour {
         for (int i = 0; i < ItemCount; i++)
         {
 
-            GameObject petBullet = Instantiate(PetBulletPrefab_03[1]) as GameObject;
+            GameObject petBullet = Instantiate(PetBulletPrefab_03[1]);
             petBullet.transform.parent = gameObject.transform;
             petBullet.SetActive(false);
             petBullets_03_right.Add(petBullet);
@@ -907,7 +907,7 @@ public class ObjectManager : MonoBehaviour {
         }
         if (res == null)
         {
-            GameObject petBullet = Instantiate(PetBulletPrefab_03[1]) as GameObject;
+            GameObject petBullet = Instantiate(PetBulletPrefab_03[1]);
             petBullet.transform.parent = gameObject.transform;
             petBullets_03_right.Add(petBullet);
             res = petBullet;
@@ -922,7 +922,7 @@ public class ObjectManager : MonoBehaviour {
         for (int i = 0; i < ItemCount; i++)
         {
 
-            GameObject petBullet = Instantiate(PetBulletPrefab_03[0]) as GameObject;
+            GameObject petBullet = Instantiate(PetBulletPrefab_03[0]);
             petBullet.transform.parent = gameObject.transform;
             petBullet.SetActive(false);
             petBullets_03.Add(petBullet);
@@ -943,7 +943,7 @@ public class ObjectManager : MonoBehaviour {
         }
         if (res == null)
         {
-            GameObject petBullet = Instantiate(PetBulletPrefab_03[0]) as GameObject;
+            GameObject petBullet = Instantiate(PetBulletPrefab_03[0]);
             petBullet.transform.parent = gameObject.transform;
             petBullets_03.Add(petBullet);
             res = petBullet;
@@ -958,7 +958,7 @@ public class ObjectManager : MonoBehaviour {
         for (int i = 0; i < bulletCount; i++)
         {
 
-            GameObject bullet_BlackP = Instantiate(BulletPrefab_Black[1]) as GameObject;
+            GameObject bullet_BlackP = Instantiate(BulletPrefab_Black[1]);
             bullet_BlackP.transform.parent = gameObject.transform;
             bullet_BlackP.SetActive(false);
             bullets_BlackP.Add(bullet_BlackP);
@@ -979,7 +979,7 @@ public class ObjectManager : MonoBehaviour {
         }
         if (res == null)
         {
-            GameObject bullet_BlackP = Instantiate(BulletPrefab_Black[1]) as GameObject;
+            GameObject bullet_BlackP = Instantiate(BulletPrefab_Black[1]);
             bullet_BlackP.transform.parent = gameObject.transform;
             bullets_BlackP.Add(bullet_BlackP);
             res = bullet_BlackP;
@@ -994,7 +994,7 @@ public class ObjectManager : MonoBehaviour {
         for (int i = 0; i < bulletCount; i++)
         {
 
-            GameObject bullet_KanaP = Instantiate(BulletPrefab_Kana[1]) as GameObject;
+            GameObject bullet_KanaP = Instantiate(BulletPrefab_Kana[1]);
             bullet_KanaP.transform.parent = gameObject.transform;
             bullet_KanaP.SetActive(false);
             bullets_KanaP.Add(bullet_KanaP);
@@ -1015,7 +1015,7 @@ public class ObjectManager : MonoBehaviour {
         }
         if (res == null)
         {
-            GameObject bullet_KanaP = Instantiate(BulletPrefab_Kana[1]) as GameObject;
+            GameObject bullet_KanaP = Instantiate(BulletPrefab_Kana[1]);
             bullet_KanaP.transform.parent = gameObject.transform;
             bullets_KanaP.Add(bullet_KanaP);
             res = bullet_KanaP;
@@ -1030,7 +1030,7 @@ public class ObjectManager : MonoBehaviour {
         for (int i = 0; i < bulletCount; i++)
         {
 
-            GameObject bullet_TrionP = Instantiate(BulletPrefab_Trion[1]) as GameObject;
+            GameObject bullet_TrionP = Instantiate(BulletPrefab_Trion[1]);
             bullet_TrionP.transform.parent = gameObject.transform;
             bullet_TrionP.SetActive(false);
             bullets_TrionP.Add(bullet_TrionP);
@@ -1051,7 +1051,7 @@ public class ObjectManager : MonoBehaviour {
         }
         if (res == null)
         {
-            GameObject bullet_TrionP = Instantiate(BulletPrefab_Trion[1]) as GameObject;
+            GameObject bullet_TrionP = Instantiate(BulletPrefab_Trion[1]);
             bullet_TrionP.transform.parent = gameObject.transform;
             bullets_TrionP.Add(bullet_TrionP);
             res = bullet_TrionP;
@@ -1066,7 +1066,7 @@ public class ObjectManager : MonoBehaviour {
         for (int i = 0; i < bulletCount; i++)
         {
 
-            GameObject bullet_CtuanP = Instantiate(BulletPrefab_Ctuan[1]) as GameObject;
+            GameObject bullet_CtuanP = Instantiate(BulletPrefab_Ctuan[1]);
             bullet_CtuanP.transform.parent = gameObject.transform;
             bullet_CtuanP.SetActive(false);
             bullets_CtuanP.Add(bullet_CtuanP);
@@ -1087,7 +1087,7 @@ public class ObjectManager : MonoBehaviour {
         }
         if (res == null)
         {
-            GameObject bullet_CtuanP = Instantiate(BulletPrefab_Ctuan[1]) as GameObject;
+            GameObject bullet_CtuanP = Instantiate(BulletPrefab_Ctuan[1]);
             bullet_CtuanP.transform.parent = gameObject.transform;
             bullets_CtuanP.Add(bullet_CtuanP);
             res = bullet_CtuanP;
@@ -1102,7 +1102,7 @@ public class ObjectManager : MonoBehaviour {
         for (int i = 0; i < bulletCount; i++)
         {
 
-            GameObject bullet_JinP = Instantiate(BulletPrefab_Jin[1]) as GameObject;
+            GameObject bullet_JinP = Instantiate(BulletPrefab_Jin[1]);
             bullet_JinP.transform.parent = gameObject.transform;
             bullet_JinP.SetActive(false);
             bullets_JinP.Add(bullet_JinP);
@@ -1123,7 +1123,7 @@ public class ObjectManager : MonoBehaviour {
         }
         if (res == null)
         {
-            GameObject bullet_JinP = Instantiate(BulletPrefab_Jin[1]) as GameObject;
+            GameObject bullet_JinP = Instantiate(BulletPrefab_Jin[1]);
             bullet_JinP.transform.parent = gameObject.transform;
             bullets_JinP.Add(bullet_JinP);
             res = bullet_JinP;
@@ -1138,7 +1138,7 @@ public class ObjectManager : MonoBehaviour {
         for (int i = 0; i < bulletCount; i++)
         {
 
-            GameObject bullet_FinalTrion = Instantiate(TrionSkillAni) as GameObject;
+            GameObject bullet_FinalTrion = Instantiate(TrionSkillAni);
             bullet_FinalTrion.transform.parent = gameObject.transform;
             bullet_FinalTrion.SetActive(false);
             bullets_FinalTrion.Add(bullet_FinalTrion);
@@ -1159,7 +1159,7 @@ public class ObjectManager : MonoBehaviour {
         }
         if (res == null)
         {
-            GameObject bullet_FinalTrion = Instantiate(TrionSkillAni) as GameObject;
+            GameObject bullet_FinalTrion = Instantiate(TrionSkillAni);
             bullet_FinalTrion.transform.parent = gameObject.transform;
             bullets_FinalTrion.Add(bullet_FinalTrion);
             res = bullet_FinalTrion;

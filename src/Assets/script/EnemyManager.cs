@@ -61,7 +61,7 @@ public class EnemyManager : MonoBehaviour {
     {
         for (int i = 0; i < bulletCount; i++)
         {
-            GameObject enemy = Instantiate(EnePrefab) as GameObject;
+            GameObject enemy = Instantiate(EnePrefab);
             enemy.transform.parent = transform;
             enemy.SetActive(false);
             enemies.Add(enemy);
@@ -82,7 +82,7 @@ public class EnemyManager : MonoBehaviour {
         }
         if (enemy == null)
         {
-            GameObject newObject = Instantiate(EnePrefab) as GameObject;
+            GameObject newObject = Instantiate(EnePrefab);
             newObject.transform.parent = transform;
 
             enemies.Add(newObject);
@@ -101,7 +101,7 @@ public class EnemyManager : MonoBehaviour {
     {
         for (int i = 0; i < bulletCount; i++)
         {
-            GameObject enemy = Instantiate(EnePrefab1) as GameObject;
+            GameObject enemy = Instantiate(EnePrefab1);
             enemy.transform.parent = transform;
             enemy.SetActive(false);
             enemies1.Add(enemy);
@@ -122,7 +122,7 @@ public class EnemyManager : MonoBehaviour {
         }
         if (enemy == null)
         {
-            GameObject newObject = Instantiate(EnePrefab1) as GameObject;
+            GameObject newObject = Instantiate(EnePrefab1);
             newObject.transform.parent = transform;
 
             enemies1.Add(newObject);
@@ -142,7 +142,7 @@ public class EnemyManager : MonoBehaviour {
     {
         for (int i = 0; i < bulletCount; i++)
         {
-            GameObject newsoldier = Instantiate(SoliderEnePre1) as GameObject;
+            GameObject newsoldier = Instantiate(SoliderEnePre1);
             newsoldier.transform.parent = transform;
             newsoldier.SetActive(false);
             Soldier1.Add(newsoldier);
@@ -163,7 +163,7 @@ public class EnemyManager : MonoBehaviour {
         }
         if (NewSoldier == null)
         {
-            GameObject newObject = Instantiate(SoliderEnePre1) as GameObject;
+            GameObject newObject = Instantiate(SoliderEnePre1);
             newObject.transform.parent = transform;
 
             Soldier1.Add(newObject);
@@ -182,7 +182,7 @@ public class EnemyManager : MonoBehaviour {
     {
         for (int i = 0; i < bulletCount2; i++)
         {
-            GameObject enemy2 = Instantiate(EnePrefab2) as GameObject;
+            GameObject enemy2 = Instantiate(EnePrefab2);
             enemy2.transform.parent = transform;
             enemy2.SetActive(false);
             enemies2.Add(enemy2);
@@ -203,7 +203,7 @@ public class EnemyManager : MonoBehaviour {
         }
         if (enemy == null)
         {
-            GameObject newObject = Instantiate(EnePrefab2) as GameObject;
+            GameObject newObject = Instantiate(EnePrefab2);
             newObject.transform.parent = transform;
 
             enemies2.Add(newObject);
@@ -223,7 +223,7 @@ public class EnemyManager : MonoBehaviour {
     {
         for (int i = 0; i < bulletCount; i++)
         {
-            GameObject newsoldier2 = Instantiate(SoliderEnePre2) as GameObject;
+            GameObject newsoldier2 = Instantiate(SoliderEnePre2);
             newsoldier2.transform.parent = transform;
             newsoldier2.SetActive(false);
             Soldier2.Add(newsoldier2);
@@ -244,7 +244,7 @@ public class EnemyManager : MonoBehaviour {
         }
         if (NewSoldier == null)
         {
-            GameObject newObject = Instantiate(SoliderEnePre2) as GameObject;
+            GameObject newObject = Instantiate(SoliderEnePre2);
             newObject.transform.parent = transform;
 
             Soldier2.Add(newObject);
@@ -263,7 +263,7 @@ public class EnemyManager : MonoBehaviour {
     {
         for (int i = 0; i < bulletCount; i++)
         {
-            GameObject newsoldier2 = Instantiate(SoliderEnePre3) as GameObject;
+            GameObject newsoldier2 = Instantiate(SoliderEnePre3);
             newsoldier2.transform.parent = transform;
             newsoldier2.SetActive(false);
             Soldier3.Add(newsoldier2);
@@ -284,7 +284,7 @@ public class EnemyManager : MonoBehaviour {
         }
         if (NewSoldier == null)
         {
-            GameObject newObject = Instantiate(SoliderEnePre3) as GameObject;
+            GameObject newObject = Instantiate(SoliderEnePre3);
             newObject.transform.parent = transform;
 
             Soldier3.Add(newObject);
@@ -304,7 +304,7 @@ public class EnemyManager : MonoBehaviour {
     {
         for (int i = 0; i < bulletCount; i++)
         {
-            GameObject newsoldier2 = Instantiate(SoliderEnePre4) as GameObject;
+            GameObject newsoldier2 = Instantiate(SoliderEnePre4);
             newsoldier2.transform.parent = transform;
             newsoldier2.SetActive(false);
             Soldier4.Add(newsoldier2);
@@ -326,7 +326,7 @@ public class EnemyManager : MonoBehaviour {
         }
         if (NewSoldier == null)
         {
-            GameObject newObject = Instantiate(SoliderEnePre4) as GameObject;
+            GameObject newObject = Instantiate(SoliderEnePre4);
             newObject.transform.parent = transform;
 
             Soldier4.Add(newObject);
@@ -345,7 +345,7 @@ public class EnemyManager : MonoBehaviour {
     {
         for (int i = 0; i < bulletCount; i++)
         {
-            GameObject newsoldier2 = Instantiate(SoliderEnePre5) as GameObject;
+            GameObject newsoldier2 = Instantiate(SoliderEnePre5);
             newsoldier2.transform.parent = transform;
             newsoldier2.SetActive(false);
             Soldier5.Add(newsoldier2);
@@ -367,7 +367,7 @@ public class EnemyManager : MonoBehaviour {
         }
         if (NewSoldier == null)
         {
-            GameObject newObject = Instantiate(SoliderEnePre5) as GameObject;
+            GameObject newObject = Instantiate(SoliderEnePre5);
             newObject.transform.parent = transform;
 
             Soldier5.Add(newObject);
@@ -386,7 +386,7 @@ public class EnemyManager : MonoBehaviour {
     {
         for (int i = 0; i < bulletCount; i++)
         {
-            GameObject newsoldier2 = Instantiate(SoliderEnePre6) as GameObject;
+            GameObject newsoldier2 = Instantiate(SoliderEnePre6);
             newsoldier2.transform.parent = transform;
             newsoldier2.SetActive(false);
             Soldier6.Add(newsoldier2);
@@ -407,7 +407,7 @@ public class EnemyManager : MonoBehaviour {
         }
         if (NewSoldier == null)
         {
-            GameObject newObject = Instantiate(SoliderEnePre6) as GameObject;
+            GameObject newObject = Instantiate(SoliderEnePre6);
             newObject.transform.parent = transform;
 
             Soldier6.Add(newObject);

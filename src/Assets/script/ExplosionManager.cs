@@ -40,7 +40,7 @@ public class ExplosionManager : MonoBehaviour {
     {
         for (int i = 0; i < explosionCount; i++)
         {
-            GameObject explosion = Instantiate(ExplosionPrefab) as GameObject;
+            GameObject explosion = Instantiate(ExplosionPrefab);
             explosion.transform.parent = transform;
             explosion.SetActive(false);
             explosions.Add(explosion);
@@ -61,7 +61,7 @@ public class ExplosionManager : MonoBehaviour {
         }
         if (explosion == null)
         {
-            GameObject newObject = Instantiate(ExplosionPrefab) as GameObject;
+            GameObject newObject = Instantiate(ExplosionPrefab);
             newObject.transform.parent = transform;
 
             explosions.Add(newObject);
@@ -80,7 +80,7 @@ public class ExplosionManager : MonoBehaviour {
     {
         for (int i = 0; i < HitCount; i++)
         {
-            GameObject Hit1 = Instantiate(HitPrefab) as GameObject;
+            GameObject Hit1 = Instantiate(HitPrefab);
             Hit1.transform.parent = transform;
             Hit1.SetActive(false);
             Hits.Add(Hit1);
@@ -101,7 +101,7 @@ public class ExplosionManager : MonoBehaviour {
         }
         if (Hit1 == null)
         {
-            GameObject newObject = Instantiate(HitPrefab) as GameObject;
+            GameObject newObject = Instantiate(HitPrefab);
             newObject.transform.parent = transform;
 
             Hits.Add(newObject);
@@ -125,7 +125,7 @@ public class ExplosionManager : MonoBehaviour {
     {
         for (int i = 0; i < boomCount; i++)
         {
-            GameObject _explosion = Instantiate(boss_Boom) as GameObject;
+            GameObject _explosion = Instantiate(boss_Boom);
             _explosion.transform.parent = transform;
             _explosion.SetActive(false);
             bossBooms.Add(_explosion);
@@ -146,7 +146,7 @@ public class ExplosionManager : MonoBehaviour {
         }
         if (explosion == null)
         {
-            GameObject newObject = Instantiate(boss_Boom) as GameObject;
+            GameObject newObject = Instantiate(boss_Boom);
             newObject.transform.parent = transform;
 
             bossBooms.Add(newObject);
@@ -167,7 +167,7 @@ public class ExplosionManager : MonoBehaviour {
     {
         for (int i = 0; i < moneyCount; i++)
         {
-            GameObject _money = Instantiate(boss_Money) as GameObject;
+            GameObject _money = Instantiate(boss_Money);
             _money.transform.parent = transform;
             _money.SetActive(false);
             bossmoney.Add(_money);
@@ -188,7 +188,7 @@ public class ExplosionManager : MonoBehaviour {
         }
         if (explosion == null)
         {
-            GameObject newObject = Instantiate(boss_Money) as GameObject;
+            GameObject newObject = Instantiate(boss_Money);
             newObject.transform.parent = transform;
 
             bossmoney.Add(newObject);
