@@ -184,7 +184,7 @@ public class F_ObjectManager : MonoBehaviour {
     void CreateBullets(int bulletCount) {
         for (int i = 0; i < bulletCount; i++) {
             GameObject bullet = Instantiate(BulletPrefab_Black[0]); //프리팹으로 생성
-            bullet.transform.parent = transform; //부모 자식으로 유니티 PleaseOrganize
+            bullet.transform.parent = transform; //부모 자식으로 유니티 정리
             bullet.SetActive(false); //생성 후 비활성 시킴
             bullets.Add(bullet); //리스트에 추가
         }
@@ -211,7 +211,7 @@ public class F_ObjectManager : MonoBehaviour {
     void CreateBullets_Kana(int bulletCount) {
         for (int i = 0; i < bulletCount; i++) {
             GameObject bullet = Instantiate(BulletPrefab_Kana[0]); //프리팹으로 생성
-            bullet.transform.parent = transform; //부모 자식으로 유니티 PleaseOrganize
+            bullet.transform.parent = transform; //부모 자식으로 유니티 정리
             bullet.SetActive(false); //생성 후 비활성 시킴
             bullets_Kana.Add(bullet); //리스트에 추가
         }
@@ -238,7 +238,7 @@ public class F_ObjectManager : MonoBehaviour {
     void CreateBullets_Trion(int bulletCount) {
         for (int i = 0; i < bulletCount; i++) {
             GameObject bullet = Instantiate(BulletPrefab_Trion[0]); //프리팹으로 생성
-            bullet.transform.parent = transform; //부모 자식으로 유니티 PleaseOrganize
+            bullet.transform.parent = transform; //부모 자식으로 유니티 정리
             bullet.SetActive(false); //생성 후 비활성 시킴
             bullets_Trion.Add(bullet); //리스트에 추가
         }
@@ -265,7 +265,7 @@ public class F_ObjectManager : MonoBehaviour {
     void CreateBullets_Ctuan(int bulletCount) {
         for (int i = 0; i < bulletCount; i++) {
             GameObject bullet = Instantiate(BulletPrefab_Ctuan[0]); //프리팹으로 생성
-            bullet.transform.parent = transform; //부모 자식으로 유니티 PleaseOrganize
+            bullet.transform.parent = transform; //부모 자식으로 유니티 정리
             bullet.SetActive(false); //생성 후 비활성 시킴
             bullets_Ctuan.Add(bullet); //리스트에 추가
         }
@@ -292,7 +292,7 @@ public class F_ObjectManager : MonoBehaviour {
     void CreateBullets_Ctuan_Sub(int bulletCount) {
         for (int i = 0; i < bulletCount; i++) {
             GameObject bullet = Instantiate(BulletPrefab_Ctuan_Sub[0]); //프리팹으로 생성
-            bullet.transform.parent = transform; //부모 자식으로 유니티 PleaseOrganize
+            bullet.transform.parent = transform; //부모 자식으로 유니티 정리
             bullet.SetActive(false); //생성 후 비활성 시킴
             bullets_Ctuan_Sub.Add(bullet); //리스트에 추가
         }
@@ -319,7 +319,7 @@ public class F_ObjectManager : MonoBehaviour {
     void CreateBullets_Ctuan_Sub2(int bulletCount) {
         for (int i = 0; i < bulletCount; i++) {
             GameObject bullet = Instantiate(BulletPrefab_Ctuan_Sub2[0]); //프리팹으로 생성
-            bullet.transform.parent = transform; //부모 자식으로 유니티 PleaseOrganize
+            bullet.transform.parent = transform; //부모 자식으로 유니티 정리
             bullet.SetActive(false); //생성 후 비활성 시킴
             bullets_Ctuan_Sub2.Add(bullet); //리스트에 추가
         }
@@ -346,7 +346,7 @@ public class F_ObjectManager : MonoBehaviour {
     void CreateBullets_Jin(int bulletCount) {
         for (int i = 0; i < bulletCount; i++) {
             GameObject bullet = Instantiate(BulletPrefab_Jin[0]); //프리팹으로 생성
-            bullet.transform.parent = transform; //부모 자식으로 유니티 PleaseOrganize
+            bullet.transform.parent = transform; //부모 자식으로 유니티 정리
             bullet.SetActive(false); //생성 후 비활성 시킴
             bullets_Jin.Add(bullet); //리스트에 추가
         }
@@ -376,7 +376,7 @@ public class F_ObjectManager : MonoBehaviour {
     void CreateMoneys(int moneyCount) {
         for (int i = 0; i < moneyCount; i++) {
             GameObject money = Instantiate(moneyPrefab); //프리팹으로 생성
-            money.transform.parent = transform; //부모 자식으로 유니티 PleaseOrganize
+            money.transform.parent = transform; //부모 자식으로 유니티 정리
             money.SetActive(false); //생성 후 비활성 시킴
             moneys.Add(money); //리스트에 추가
         }
@@ -406,7 +406,7 @@ public class F_ObjectManager : MonoBehaviour {
     void CreateItem(int ItemCount) {
         for (int i = 0; i < ItemCount; i++) {
             GameObject ItemSd = Instantiate(ItemPrefab[0]); //프리팹으로 생성
-            ItemSd.transform.parent = transform; //부모 자식으로 유니티 PleaseOrganize
+            ItemSd.transform.parent = transform; //부모 자식으로 유니티 정리
             ItemSd.SetActive(false); //생성 후 비활성 시킴
             Item_Sd.Add(ItemSd); //리스트에 추가
         }
@@ -433,7 +433,7 @@ public class F_ObjectManager : MonoBehaviour {
     void CreateItem2(int ItemCount) {
         for (int i = 0; i < ItemCount; i++) {
             GameObject ItemSd2 = Instantiate(ItemPrefab[1]); //프리팹으로 생성
-            ItemSd2.transform.parent = transform; //부모 자식으로 유니티 PleaseOrganize
+            ItemSd2.transform.parent = transform; //부모 자식으로 유니티 정리
             ItemSd2.SetActive(false); //생성 후 비활성 시킴
             Item_Sd2.Add(ItemSd2); //리스트에 추가
         }
@@ -460,7 +460,7 @@ public class F_ObjectManager : MonoBehaviour {
     void CreateItem3(int ItemCount) {
         for (int i = 0; i < ItemCount; i++) {
             GameObject ItemSd3 = Instantiate(ItemPrefab[2]); //프리팹으로 생성
-            ItemSd3.transform.parent = transform; //부모 자식으로 유니티 PleaseOrganize
+            ItemSd3.transform.parent = transform; //부모 자식으로 유니티 정리
             ItemSd3.SetActive(false); //생성 후 비활성 시킴
             Item_Sd3.Add(ItemSd3); //리스트에 추가
         }
@@ -490,7 +490,7 @@ public class F_ObjectManager : MonoBehaviour {
     void CreatePetBullet2_left(int ItemCount) {
         for (int i = 0; i < ItemCount; i++) {
             GameObject petBullet = Instantiate(PetBulletPreFab_02[0]); //프리팹으로 생성
-            petBullet.transform.parent = transform; //부모 자식으로 유니티 PleaseOrganize
+            petBullet.transform.parent = transform; //부모 자식으로 유니티 정리
             petBullet.SetActive(false); //생성 후 비활성 시킴
             petBullets_02.Add(petBullet); //리스트에 추가
         }
@@ -516,7 +516,7 @@ public class F_ObjectManager : MonoBehaviour {
     void CreatePetBullet2_right(int ItemCount) {
         for (int i = 0; i < ItemCount; i++) {
             GameObject petBullet = Instantiate(PetBulletPreFab_02[1]); //프리팹으로 생성
-            petBullet.transform.parent = transform; //부모 자식으로 유니티 PleaseOrganize
+            petBullet.transform.parent = transform; //부모 자식으로 유니티 정리
             petBullet.SetActive(false); //생성 후 비활성 시킴
             petBullets_02_right.Add(petBullet); //리스트에 추가
         }
@@ -545,7 +545,7 @@ public class F_ObjectManager : MonoBehaviour {
     void CreatePetBullet3_right(int ItemCount) {
         for (int i = 0; i < ItemCount; i++) {
             GameObject petBullet = Instantiate(PetBulletPrefab_03[1]); //프리팹으로 생성
-            petBullet.transform.parent = transform; //부모 자식으로 유니티 PleaseOrganize
+            petBullet.transform.parent = transform; //부모 자식으로 유니티 정리
             petBullet.SetActive(false); //생성 후 비활성 시킴
             petBullets_03_right.Add(petBullet); //리스트에 추가
         }
@@ -572,7 +572,7 @@ public class F_ObjectManager : MonoBehaviour {
     void CreatePetBullet3_left(int ItemCount) {
         for (int i = 0; i < ItemCount; i++) {
             GameObject petBullet = Instantiate(PetBulletPrefab_03[0]); //프리팹으로 생성
-            petBullet.transform.parent = transform; //부모 자식으로 유니티 PleaseOrganize
+            petBullet.transform.parent = transform; //부모 자식으로 유니티 정리
             petBullet.SetActive(false); //생성 후 비활성 시킴
             petBullets_03.Add(petBullet); //리스트에 추가
         }
@@ -602,7 +602,7 @@ public class F_ObjectManager : MonoBehaviour {
     void CreateBullets_BlackP(int bulletCount) {
         for (int i = 0; i < bulletCount; i++) {
             GameObject bulletP = Instantiate(BulletPrefab_Black[1]); //프리팹으로 생성
-            bulletP.transform.parent = transform; //부모 자식으로 유니티 PleaseOrganize
+            bulletP.transform.parent = transform; //부모 자식으로 유니티 정리
             bulletP.SetActive(false); //생성 후 비활성 시킴
             bullets_BlackP.Add(bulletP); //리스트에 추가
         }
@@ -629,7 +629,7 @@ public class F_ObjectManager : MonoBehaviour {
     void CreateBullets_KanaP(int bulletCount) {
         for (int i = 0; i < bulletCount; i++) {
             GameObject bulletP = Instantiate(BulletPrefab_Kana[1]); //프리팹으로 생성
-            bulletP.transform.parent = transform; //부모 자식으로 유니티 PleaseOrganize
+            bulletP.transform.parent = transform; //부모 자식으로 유니티 정리
             bulletP.SetActive(false); //생성 후 비활성 시킴
             bullets_KanaP.Add(bulletP); //리스트에 추가
         }
@@ -656,7 +656,7 @@ public class F_ObjectManager : MonoBehaviour {
     void CreateBullets_TrionP(int bulletCount) {
         for (int i = 0; i < bulletCount; i++) {
             GameObject bulletP = Instantiate(BulletPrefab_Trion[1]); //프리팹으로 생성
-            bulletP.transform.parent = transform; //부모 자식으로 유니티 PleaseOrganize
+            bulletP.transform.parent = transform; //부모 자식으로 유니티 정리
             bulletP.SetActive(false); //생성 후 비활성 시킴
             bullets_TrionP.Add(bulletP); //리스트에 추가
         }
@@ -683,7 +683,7 @@ public class F_ObjectManager : MonoBehaviour {
     void CreateBullets_CtuanP(int bulletCount) {
         for (int i = 0; i < bulletCount; i++) {
             GameObject bulletP = Instantiate(BulletPrefab_Ctuan[1]); //프리팹으로 생성
-            bulletP.transform.parent = transform; //부모 자식으로 유니티 PleaseOrganize
+            bulletP.transform.parent = transform; //부모 자식으로 유니티 정리
             bulletP.SetActive(false); //생성 후 비활성 시킴
             bullets_CtuanP.Add(bulletP); //리스트에 추가
         }
@@ -710,7 +710,7 @@ public class F_ObjectManager : MonoBehaviour {
     void CreateBullets_JinP(int bulletCount) {
         for (int i = 0; i < bulletCount; i++) {
             GameObject bulletP = Instantiate(BulletPrefab_Jin[1]); //프리팹으로 생성
-            bulletP.transform.parent = transform; //부모 자식으로 유니티 PleaseOrganize
+            bulletP.transform.parent = transform; //부모 자식으로 유니티 정리
             bulletP.SetActive(false); //생성 후 비활성 시킴
             bullets_JinP.Add(bulletP); //리스트에 추가
         }
@@ -739,7 +739,7 @@ public class F_ObjectManager : MonoBehaviour {
     void CreateFinalTrion(int bulletCount) {
         for (int i = 0; i < bulletCount; i++) {
             GameObject bullet = Instantiate(TrionSkillAni); //프리팹으로 생성
-            bullet.transform.parent = transform; //부모 자식으로 유니티 PleaseOrganize
+            bullet.transform.parent = transform; //부모 자식으로 유니티 정리
             bullet.SetActive(false); //생성 후 비활성 시킴
             bullets_FinalTrion.Add(bullet); //리스트에 추가
         }

@@ -162,7 +162,7 @@ public class SoundManager : MonoBehaviour {
             }
         }
 
-        // 만약 스페인어 라면
+        // 만약 중국어 라면
 
         else if(MenuChange.instance.Lang==3)
         {
