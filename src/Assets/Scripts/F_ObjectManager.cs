@@ -487,8 +487,8 @@ public class F_ObjectManager : MonoBehaviour {
 
     #region 펫2
     // 펫 2 
-    void CreatePetBullet2_left(int ItemCount) {
-        for (int i = 0; i < ItemCount; i++) {
+    void CreatePetBullet2_left(int bulletCount) {
+        for (int i = 0; i < bulletCount; i++) {
             GameObject petBullet = Instantiate(PetBulletPreFab_02[0]); //프리팹으로 생성
             petBullet.transform.parent = transform; //부모 자식으로 유니티 정리
             petBullet.SetActive(false); //생성 후 비활성 시킴
@@ -513,8 +513,8 @@ public class F_ObjectManager : MonoBehaviour {
         selectedPetBullet.transform.position = pos;
         return selectedPetBullet;
     }
-    void CreatePetBullet2_right(int ItemCount) {
-        for (int i = 0; i < ItemCount; i++) {
+    void CreatePetBullet2_right(int bulletCount) {
+        for (int i = 0; i < bulletCount; i++) {
             GameObject petBullet = Instantiate(PetBulletPreFab_02[1]); //프리팹으로 생성
             petBullet.transform.parent = transform; //부모 자식으로 유니티 정리
             petBullet.SetActive(false); //생성 후 비활성 시킴
@@ -542,8 +542,8 @@ public class F_ObjectManager : MonoBehaviour {
     #endregion
 
     #region 펫3
-    void CreatePetBullet3_right(int ItemCount) {
-        for (int i = 0; i < ItemCount; i++) {
+    void CreatePetBullet3_right(int bulletCount) {
+        for (int i = 0; i < bulletCount; i++) {
             GameObject petBullet = Instantiate(PetBulletPrefab_03[1]); //프리팹으로 생성
             petBullet.transform.parent = transform; //부모 자식으로 유니티 정리
             petBullet.SetActive(false); //생성 후 비활성 시킴
@@ -569,8 +569,8 @@ public class F_ObjectManager : MonoBehaviour {
         return selectedPetBullet;
     }
 
-    void CreatePetBullet3_left(int ItemCount) {
-        for (int i = 0; i < ItemCount; i++) {
+    void CreatePetBullet3_left(int bulletCount) {
+        for (int i = 0; i < bulletCount; i++) {
             GameObject petBullet = Instantiate(PetBulletPrefab_03[0]); //프리팹으로 생성
             petBullet.transform.parent = transform; //부모 자식으로 유니티 정리
             petBullet.SetActive(false); //생성 후 비활성 시킴

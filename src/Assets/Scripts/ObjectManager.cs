@@ -660,10 +660,10 @@ public class ObjectManager : MonoBehaviour {
         for (int i = 0; i < moneyCount; i++)
         {
 
-            GameObject money_bullet = Instantiate(moneyPrefab);
-            money_bullet.transform.parent = gameObject.transform;
-            money_bullet.SetActive(false);
-            moneys.Add(money_bullet);
+            GameObject money = Instantiate(moneyPrefab);
+            money.transform.parent = gameObject.transform;
+            money.SetActive(false);
+            moneys.Add(money);
         }
     }
 
@@ -681,10 +681,10 @@ public class ObjectManager : MonoBehaviour {
         }
         if (res == null)
         {
-            GameObject money_bullet = Instantiate(moneyPrefab);
-            money_bullet.transform.parent = gameObject.transform;
-            moneys.Add(money_bullet);
-            res = money_bullet;
+            GameObject money = Instantiate(moneyPrefab);
+            money.transform.parent = gameObject.transform;
+            moneys.Add(money);
+            res = money;
         }
         res.SetActive(true);
         res.transform.position = pos;
@@ -697,10 +697,10 @@ public class ObjectManager : MonoBehaviour {
     {
         for (int i = 0; i < ItemCount; i++)
         {
-            GameObject bullet = Instantiate(ItemPrefab[0]);
-            bullet.transform.parent = gameObject.transform;
-            bullet.SetActive(false);
-            Item_Sd.Add(bullet);
+            GameObject item = Instantiate(ItemPrefab[0]);
+            item.transform.parent = gameObject.transform;
+            item.SetActive(false);
+            Item_Sd.Add(item);
         }
     }
 
@@ -809,9 +809,9 @@ public class ObjectManager : MonoBehaviour {
 
 
 
-    private void CreatePetBullet2_left(int ItemCount)
+    private void CreatePetBullet2_left(int bulletCount)
     {
-        for (int i = 0; i < ItemCount; i++)
+        for (int i = 0; i < bulletCount; i++)
         {
 
             GameObject petBullet = Instantiate(PetBulletPreFab_02[0]);
@@ -845,9 +845,9 @@ public class ObjectManager : MonoBehaviour {
         return res;
     }
 
-    private void CreatePetBullet2_right(int ItemCount)
+    private void CreatePetBullet2_right(int bulletCount)
     {
-        for (int i = 0; i < ItemCount; i++)
+        for (int i = 0; i < bulletCount; i++)
         {
 
             GameObject petBullet = Instantiate(PetBulletPreFab_02[1]);
@@ -881,9 +881,9 @@ public class ObjectManager : MonoBehaviour {
         return res;
     }
 
-    private void CreatePetBullet3_right(int ItemCount)
+    private void CreatePetBullet3_right(int bulletCount)
     {
-        for (int i = 0; i < ItemCount; i++)
+        for (int i = 0; i < bulletCount; i++)
         {
 
             GameObject petBullet = Instantiate(PetBulletPrefab_03[1]);
@@ -917,9 +917,9 @@ public class ObjectManager : MonoBehaviour {
         return res;
     }
 
-    private void CreatePetBullet3_left(int ItemCount)
+    private void CreatePetBullet3_left(int bulletCount)
     {
-        for (int i = 0; i < ItemCount; i++)
+        for (int i = 0; i < bulletCount; i++)
         {
 
             GameObject petBullet = Instantiate(PetBulletPrefab_03[0]);

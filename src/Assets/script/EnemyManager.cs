@@ -57,9 +57,9 @@ public class EnemyManager : MonoBehaviour {
         }
 	}
 	
-    void CreateEnemies(int bulletCount)
+    void CreateEnemies(int enemyCount)
     {
-        for (int i = 0; i < bulletCount; i++)
+        for (int i = 0; i < enemyCount; i++)
         {
             GameObject enemy = Instantiate(EnePrefab);
             enemy.transform.parent = transform;
@@ -97,9 +97,9 @@ public class EnemyManager : MonoBehaviour {
 
         return enemy;
     }
-    void CreateEnemies1(int bulletCount)
+    void CreateEnemies1(int enemyCount)
     {
-        for (int i = 0; i < bulletCount; i++)
+        for (int i = 0; i < enemyCount; i++)
         {
             GameObject enemy = Instantiate(EnePrefab1);
             enemy.transform.parent = transform;
@@ -138,9 +138,9 @@ public class EnemyManager : MonoBehaviour {
         return enemy;
     }
 
-    void CreateSoldier1(int bulletCount)
+    void CreateSoldier1(int soldierCount)
     {
-        for (int i = 0; i < bulletCount; i++)
+        for (int i = 0; i < soldierCount; i++)
         {
             GameObject newsoldier = Instantiate(SoliderEnePre1);
             newsoldier.transform.parent = transform;
@@ -178,9 +178,9 @@ public class EnemyManager : MonoBehaviour {
         return NewSoldier;
     }
 
-    void CreateEnemies2(int bulletCount2)
+    void CreateEnemies2(int enemyCount)
     {
-        for (int i = 0; i < bulletCount2; i++)
+        for (int i = 0; i < enemyCount; i++)
         {
             GameObject enemy2 = Instantiate(EnePrefab2);
             enemy2.transform.parent = transform;
@@ -219,9 +219,9 @@ public class EnemyManager : MonoBehaviour {
         return enemy;
     }
 
-    void CreateSoldier2(int bulletCount)
+    void CreateSoldier2(int soldierCount)
     {
-        for (int i = 0; i < bulletCount; i++)
+        for (int i = 0; i < soldierCount; i++)
         {
             GameObject newsoldier2 = Instantiate(SoliderEnePre2);
             newsoldier2.transform.parent = transform;
@@ -259,14 +259,14 @@ public class EnemyManager : MonoBehaviour {
         return NewSoldier;
     }
 
-    void CreateSoldier3(int bulletCount)
+    void CreateSoldier3(int soldierCount)
     {
-        for (int i = 0; i < bulletCount; i++)
+        for (int i = 0; i < soldierCount; i++)
         {
-            GameObject newsoldier2 = Instantiate(SoliderEnePre3);
-            newsoldier2.transform.parent = transform;
-            newsoldier2.SetActive(false);
-            Soldier3.Add(newsoldier2);
+            GameObject newsoldier = Instantiate(SoliderEnePre3);
+            newsoldier.transform.parent = transform;
+            newsoldier.SetActive(false);
+            Soldier3.Add(newsoldier);
         }
     }
 
@@ -300,14 +300,14 @@ public class EnemyManager : MonoBehaviour {
         return NewSoldier;
     }
 
-    void CreateSoldier4(int bulletCount)
+    void CreateSoldier4(int soldierCount)
     {
-        for (int i = 0; i < bulletCount; i++)
+        for (int i = 0; i < soldierCount; i++)
         {
-            GameObject newsoldier2 = Instantiate(SoliderEnePre4);
-            newsoldier2.transform.parent = transform;
-            newsoldier2.SetActive(false);
-            Soldier4.Add(newsoldier2);
+            GameObject newsoldier = Instantiate(SoliderEnePre4);
+            newsoldier.transform.parent = transform;
+            newsoldier.SetActive(false);
+            Soldier4.Add(newsoldier);
         }
     }
 
@@ -341,14 +341,14 @@ public class EnemyManager : MonoBehaviour {
         return NewSoldier;
     }
 
-    void CreateSoldier5(int bulletCount)
+    void CreateSoldier5(int soldierCount)
     {
-        for (int i = 0; i < bulletCount; i++)
+        for (int i = 0; i < soldierCount; i++)
         {
-            GameObject newsoldier2 = Instantiate(SoliderEnePre5);
-            newsoldier2.transform.parent = transform;
-            newsoldier2.SetActive(false);
-            Soldier5.Add(newsoldier2);
+            GameObject newsoldier = Instantiate(SoliderEnePre5);
+            newsoldier.transform.parent = transform;
+            newsoldier.SetActive(false);
+            Soldier5.Add(newsoldier);
         }
     }
 
@@ -382,14 +382,14 @@ public class EnemyManager : MonoBehaviour {
         return NewSoldier;
     }
 
-    void CreateSoldier6(int bulletCount)
+    void CreateSoldier6(int soldierCount)
     {
-        for (int i = 0; i < bulletCount; i++)
+        for (int i = 0; i < soldierCount; i++)
         {
-            GameObject newsoldier2 = Instantiate(SoliderEnePre6);
-            newsoldier2.transform.parent = transform;
-            newsoldier2.SetActive(false);
-            Soldier6.Add(newsoldier2);
+            GameObject newsoldier = Instantiate(SoliderEnePre6);
+            newsoldier.transform.parent = transform;
+            newsoldier.SetActive(false);
+            Soldier6.Add(newsoldier);
         }
     }
 

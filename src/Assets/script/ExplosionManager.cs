@@ -176,32 +176,32 @@ public class ExplosionManager : MonoBehaviour {
 
     public GameObject GetBossMoney(Vector3 pos)
     {
-        GameObject explosion = null;
+        GameObject money = null;
         for (int i = 0; i < bossmoney.Count; i++)
         {
             if (bossmoney[i].activeSelf == false)
             {
-                explosion = bossmoney[i];
+                money = bossmoney[i];
 
                 break;
             }
         }
-        if (explosion == null)
+        if (money == null)
         {
             GameObject newObject = Instantiate(boss_Money);
             newObject.transform.parent = transform;
 
             bossmoney.Add(newObject);
 
-            explosion = newObject;
+            money = newObject;
         }
 
-        explosion.SetActive(true);
+        money.SetActive(true);
 
-        explosion.transform.position = pos;
+        money.transform.position = pos;
 
 
-        return explosion;
+        return money;
     }
 
 
