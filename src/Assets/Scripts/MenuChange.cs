@@ -96,7 +96,7 @@ public class MenuChange : MonoBehaviour {
     public int starterPackageIN;
     public int StartDiaPackage;
 
-    //beginner11
+    //Beginner mode
     public UILabel chobo_Name, chobo_Info;
     public int backBtn2;
 
