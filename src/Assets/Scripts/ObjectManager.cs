@@ -721,10 +721,10 @@ public class ObjectManager : MonoBehaviour {
         }
         if (res == null)
         {
-            GameObject Item_SdF = Instantiate(ItemPrefab[0]);
-            Item_SdF.transform.parent = gameObject.transform;
-            Item_Sd.Add(Item_SdF);
-            res = Item_SdF;
+            GameObject item = Instantiate(ItemPrefab[0]);
+            item.transform.parent = gameObject.transform;
+            Item_Sd.Add(item);
+            res = item;
         }
         res.SetActive(true);
         res.transform.position = pos;
@@ -738,10 +738,10 @@ public class ObjectManager : MonoBehaviour {
         {
 
 
-            GameObject Item_Sd2_Num = Instantiate(ItemPrefab[1]);
-            Item_Sd2_Num.transform.parent = gameObject.transform;
-            Item_Sd2_Num.SetActive(false);
-            Item_Sd2.Add(Item_Sd2_Num);
+            GameObject item = Instantiate(ItemPrefab[1]);
+            item.transform.parent = gameObject.transform;
+            item.SetActive(false);
+            Item_Sd2.Add(item);
         }
     }
 
@@ -759,10 +759,10 @@ public class ObjectManager : MonoBehaviour {
         }
         if (res == null)
         {
-            GameObject Item_Sd2_Num2 = Instantiate(ItemPrefab[1]);
-            Item_Sd2_Num2.transform.parent = gameObject.transform;
-            Item_Sd2.Add(Item_Sd2_Num2);
-            res = Item_Sd2_Num2;
+            GameObject item = Instantiate(ItemPrefab[1]);
+            item.transform.parent = gameObject.transform;
+            Item_Sd2.Add(item);
+            res = item;
         }
         res.SetActive(true);
         res.transform.position = pos;
@@ -774,10 +774,10 @@ public class ObjectManager : MonoBehaviour {
         for (int i = 0; i < ItemCount; i++)
         {
 
-            GameObject Item_Sd3_Num = Instantiate(ItemPrefab[2]);
-            Item_Sd3_Num.transform.parent = gameObject.transform;
-            Item_Sd3_Num.SetActive(false);
-            Item_Sd3.Add(Item_Sd3_Num);
+            GameObject item = Instantiate(ItemPrefab[2]);
+            item.transform.parent = gameObject.transform;
+            item.SetActive(false);
+            Item_Sd3.Add(item);
         }
 
     }
@@ -797,10 +797,10 @@ public class ObjectManager : MonoBehaviour {
         }
         if (res == null)
         {
-            GameObject Item_Sd3_Num2 = Instantiate(ItemPrefab[2]);
-            Item_Sd3_Num2.transform.parent = gameObject.transform;
-            Item_Sd3.Add(Item_Sd3_Num2);
-            res = Item_Sd3_Num2;
+            GameObject item = Instantiate(ItemPrefab[2]);
+            item.transform.parent = gameObject.transform;
+            Item_Sd3.Add(item);
+            res = item;
         }
         res.SetActive(true);
         res.transform.position = pos;

@@ -80,41 +80,41 @@ public class ExplosionManager : MonoBehaviour {
     {
         for (int i = 0; i < HitCount; i++)
         {
-            GameObject Hit1 = Instantiate(HitPrefab);
-            Hit1.transform.parent = transform;
-            Hit1.SetActive(false);
-            Hits.Add(Hit1);
+            GameObject hit = Instantiate(HitPrefab);
+            hit.transform.parent = transform;
+            hit.SetActive(false);
+            Hits.Add(hit);
         }
     }
 
     public GameObject GetHit(Vector3 pos)
     {
-        GameObject Hit1 = null;
+        GameObject hit = null;
         for (int i = 0; i < Hits.Count; i++)
         {
             if (Hits[i].activeSelf == false)
             {
-                Hit1 = Hits[i];
+                hit = Hits[i];
 
                 break;
             }
         }
-        if (Hit1 == null)
+        if (hit == null)
         {
             GameObject newObject = Instantiate(HitPrefab);
             newObject.transform.parent = transform;
 
             Hits.Add(newObject);
 
-            Hit1 = newObject;
+            hit = newObject;
         }
 
-        Hit1.SetActive(true);
+        hit.SetActive(true);
 
-        Hit1.transform.position = pos;
+        hit.transform.position = pos;
 
 
-        return Hit1;
+        return hit;
     }
 
 
