@@ -17,8 +17,8 @@ public class ItemMove : MonoBehaviour {
 	}
 	
 	private void MoveControl() {
-		float moveTime = moveSpeed * Time.deltaTime;
-		transform.Translate(0, -moveTime, 0);
+		float moveY = moveSpeed * Time.deltaTime;
+		transform.Translate(0, -moveY, 0);
 	}
 
 	void Update () {
