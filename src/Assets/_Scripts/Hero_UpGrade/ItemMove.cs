@@ -4,7 +4,7 @@ public class ItemMove : MonoBehaviour {
 	
 	public static ItemMove instance = null;
 	
-	public float moveSpeed = 4.0f;	//Speed of the Scene
+	public float moveSpeed = 4.0f;	//Speed of the fall
 	
 	void Awake(){
 		if (instance == null) {
