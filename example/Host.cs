@@ -1,6 +1,6 @@
 // The start: does the engine's part. It loads a scene and carries out typed commands, one a
 // line, as a player's hands and the engine's physics would:
-//   wait S | press KEY | hold KEY S | call Type[.i].Method [arg] | touch Type TAG
+//   wait S | press KEY | hold KEY S | call Type[i].Method [arg] | touch Type TAG
 //   show Type.field | load SCENE | quit
 using System;
 using System.Collections;
