@@ -11,8 +11,7 @@ public class StartTests : GameTest
     public void EachSceneRunsOnAFreshProfileAndOnASavedOne(string scene)
     {
         Play(scene, "wait 5");
-        Engine.End();
-        Engine.Reset();
+        Restart();
         Play(scene, "wait 5");
         NoErrors();
         Assert.Equal(scene, Engine.Scene);
