@@ -2009,7 +2009,7 @@ public class PetBuy : MonoBehaviour
         }
         else if (MenuChange.instance.warLVUp4 >= 1)
         {
-            MenuChange.instance.LevelB[3].text = "" + fig3;
+            MenuChange.instance.LevelB[3].text = "" + fig4;
             MenuChange.instance.warFrameUp_4 = MenuChange.instance.warFrameUp_4;
             MenuChange.instance.warframeMoney4.text = "" + figmoney4;
             MenuChange.instance.NoPetsEquip[3].SetActive(false);
@@ -2100,7 +2100,7 @@ public class PetBuy : MonoBehaviour
         MenuChange.instance.warFrameUp_6 = PlayerPrefs.GetFloat("warFrameUp_6");
         MenuChange.instance.fillLv[5].fillAmount = fig6 * 0.01f;
         MenuChange.instance.LevelF[5].text = "LV";
-        MenuChange.instance.warLVUp6 = MenuChange.instance.warLVUp5;
+        MenuChange.instance.warLVUp6 = MenuChange.instance.warLVUp6;
 
         if (MenuChange.instance.warLVUp6 == 0)
         {
